@@ -13,6 +13,10 @@ public class HeartsGui : MonoBehaviour {
 	
     void Update ()
     {
+        if (Hearts > 4)
+            Hearts = 4;
+        if (Hearts < 0)
+            Hearts = 0;
         if(Hearts == 4)
         {
             guiTexture.texture = FourHearts;
@@ -33,12 +37,5 @@ public class HeartsGui : MonoBehaviour {
         {
             guiTexture.texture = NoHearts;
         }
-
-        // Clamped after the picture is chosen, so an out-of-range count shows the old picture
-        // until the next frame.
-        if (Hearts > 4)
-            Hearts = 4;
-        if (Hearts < 0)
-            Hearts = 0;
     }
 }
